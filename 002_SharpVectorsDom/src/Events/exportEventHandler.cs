@@ -1,0 +1,5 @@
+namespace SharpVectors.Dom.Events
+{
+	//non-returning void eventhandler
+	public delegate void exportEventHandler(object sender, exportEventArgs e);
+}
