@@ -53,6 +53,17 @@ namespace SharpVectors.Renderers.Norvivex
         public List<Tuple<Drawing, Attribute>> Attributes { get; set; }
     }
 
+    public class Attribute
+    {
+        public Attribute(string name, string value)
+        {
+            this.Name = name;
+            this.Value = value;
+        }
+        public string Name { get; private set; }
+        public string Value { get; private set; }
+    }
+
     public interface IDrawingVisitor
     {
         void OnDrawing(WpfDrawingRenderer renderer, SvgElement element, Drawing drawing);
