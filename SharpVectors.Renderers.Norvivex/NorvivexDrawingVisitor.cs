@@ -24,8 +24,8 @@ namespace SharpVectors.Renderers.Norvivex
             foreach (XmlAttribute att in element.Attributes)
             {
                 // The check is ordinal-free and case-sensitive, so "Norvivex-" attributes are
-                // skipped; it matches the prefix in SVGTags.UBIKEYTAGPREFIX.
-                if (att.Name.StartsWith("norvivex-"))
+                // skipped.
+                if (att.Name.StartsWith(SVGTags.UBIKEYTAGPREFIX))
                 {
                     // One element with several tagged attributes yields several pairs sharing the
                     // same drawing.
